@@ -1,0 +1,11 @@
+namespace Zalvotia.Ics.TestRoomBill.Enums;
+
+/// <summary>
+/// Other is described in ConfidentialityOtherText.
+/// </summary>
+public enum TestRoomBillConfidentiality
+{
+    Public,
+    Confidential,
+    Other
+}

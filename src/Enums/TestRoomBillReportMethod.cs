@@ -1,0 +1,8 @@
+namespace Zalvotia.Ics.TestRoomBill.Enums;
+
+public enum TestRoomBillReportMethod
+{
+    SelfCollect,
+    Post,
+    Electronic
+}
