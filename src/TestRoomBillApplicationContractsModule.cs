@@ -1,4 +1,3 @@
-using Zalvotia.Ics.TestRoomBill;
 using Volo.Abp.Modularity;
 
 namespace Zalvotia.Ics.TestRoomBill;
